@@ -35,9 +35,8 @@ public class StopTrigger : MonoBehaviour
         TimeLeftInt = Mathf.CeilToInt(TimeLeft);
 
         // The magnet switches off once the ceiling reaches 1, which is up to a second before
-        // TimeLeft hits zero. An exact match means the check misses if TimeLeft falls from above 1
-        // to 0 or below in a single frame.
-        if (TimeLeftInt == 1)
+        // TimeLeft hits zero.
+        if (TimeLeftInt <= 1)
         {
             MagnetScript.enabled = false;
             MagnetParticle.SetActive(false);

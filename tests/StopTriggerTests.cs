@@ -20,7 +20,8 @@ public class StopTriggerTests
         PlayerPrefs.SetFloat("MagnetDuration", 4);
         Program.Main(new[] { "Magnet", "2", "Magnet", "2.5" });
         Assert.True(StopTrigger.instance.MagnetScript.enabled);
-        Program.Main(new[] { "Magnet", "5" });
+        Time.time += 5;
+        StopTrigger.instance.SendMessage("Update");
         Assert.False(StopTrigger.instance.MagnetParticle.active);
     }
 }
