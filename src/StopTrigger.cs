@@ -81,6 +81,7 @@ public class StopTrigger : MonoBehaviour
             PowerPickup.Play();
             ScoreManager.instance.AvailableFruits += 10 * PackUpgrade.instance.Multiply;
             ScoreManager.instance.CurrentFruits += 10 * PackUpgrade.instance.Multiply;
+            ScoreManager.instance.FruitsInt.text = "" + ScoreManager.instance.CurrentFruits;
         }
     }
 }

@@ -9,7 +9,7 @@ public class StopTriggerTests
         Program.Main(new[] { "Fruits", "Cauldron", "powerup", "powerup", "powerup" });
         Assert.Equal(21, ScoreManager.instance.CurrentFruits);
         Assert.Equal(21, ScoreManager.instance.AvailableFruits);
-        Assert.Equal("1", ScoreManager.instance.FruitsInt.text);
+        Assert.Equal("21", ScoreManager.instance.FruitsInt.text);
         Assert.Equal(2, LifeManager.instance.lifeCount);
         Assert.True(LifeManager.instance.lifeIndicators[2].gameObject.active);
     }
